@@ -26,7 +26,7 @@ namespace PostInstallWizard
                 // Opens HKLM in the 64-bit view so the RunOnce path is not redirected under
                 // WOW6432Node when this process runs as 32-bit.
                 var registryKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
-                var runOnce = registryKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\RunOnce");
+                var runOnce = registryKey.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\RunOnce", true);
  
                 if (runOnce != null)
                 {
