@@ -69,19 +69,10 @@ namespace PostInstallWizard.Tests
             return folder;
         }
 
-        void InstallSuite()
-        {
-            Install(Tutor, "1.0", "tutor.exe", "tutorplayer.exe");
-            Install(Student, "1.0", "student.exe", "setclassroom.exe", "SoundDeviceWizard.exe");
-            Install(Server, "1.0", "StudyServerConfig.exe");
-            Install(Licenses, null, "licenses.exe");
-        }
-
-        Form1 Open()
+        void Open()
         {
             form = new Form1();
             form.Show();
-            return form;
         }
 
         T Find<T>(string name) where T : Control
@@ -110,7 +101,9 @@ namespace PostInstallWizard.Tests
             if (tutor != null) Registry.SetValue(Tutor, "InstallVersion", tutor);
             if (server != null) Registry.SetValue(Server, "InstallVersion", server);
 
-            Assert.Equal(label, Open().Controls.Find("versionLabel", true).Single().Text);
+            Open();
+
+            Assert.Equal(label, Find<Label>("versionLabel").Text);
         }
 
         [Theory]
@@ -164,7 +157,10 @@ namespace PostInstallWizard.Tests
         [InlineData("launchStudentButton", "student.exe")]
         public void EachButtonStartsItsProgram(string button, string program)
         {
-            InstallSuite();
+            Install(Tutor, "1.0", "tutor.exe", "tutorplayer.exe");
+            Install(Student, "1.0", "student.exe", "setclassroom.exe", "SoundDeviceWizard.exe");
+            Install(Server, "1.0", "StudyServerConfig.exe");
+            Install(Licenses, null, "licenses.exe");
             Open();
 
             Find<Button>(button).PerformClick();
