@@ -27,7 +27,7 @@ namespace PostInstallWizard.Tests
 
         static LauncherTests()
         {
-            // Mono reads this before its first registry access, so HKLM lives in a temporary folder.
+            // Mono reads this at the process's first registry access, which comes later, so HKLM lives in a temporary folder.
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", NewFolder(Path.GetTempPath()));
         }
 
