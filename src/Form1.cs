@@ -306,11 +306,13 @@ namespace PostInstallWizard
             {
                 var noExeMsg = "Could not find " + exeName;
                 MessageBox.Show(noExeMsg);
+                this.configureClassroomButton.Enabled = true;
                 return;
             }
 
             p.StartInfo.FileName = exePath;
             p.Start();
+            p.Dispose();
 
             this.configureClassroomButton.Enabled = true;
         }
@@ -325,11 +327,13 @@ namespace PostInstallWizard
             {
                 var noExeMsg = "Could not find " + exeName;
                 MessageBox.Show(noExeMsg);
+                this.configureAudioButton.Enabled = true;
                 return;
             }
 
             p.StartInfo.FileName = exePath;
             p.Start();
+            p.Dispose();
 
             this.configureAudioButton.Enabled = true;
         }
@@ -344,11 +348,13 @@ namespace PostInstallWizard
             {
                 var noExeMsg = "Could not find " + exeName;
                 MessageBox.Show(noExeMsg);
+                this.configureServerButton.Enabled = true;
                 return;
             }
 
             p.StartInfo.FileName = exePath;
             p.Start();
+            p.Dispose();
 
             this.configureServerButton.Enabled = true;
         }
@@ -363,11 +369,13 @@ namespace PostInstallWizard
             {
                 var noExeMsg = "Could not find " + exeName;
                 MessageBox.Show(noExeMsg);
+                this.launchLicenseManagerButton.Enabled = true;
                 return;
             }
 
             p.StartInfo.FileName = exePath;
             p.Start();
+            p.Dispose();
 
             this.launchLicenseManagerButton.Enabled = true;
         }
@@ -386,6 +394,7 @@ namespace PostInstallWizard
 
             p.StartInfo.FileName = exePath;
             p.Start();
+            p.Dispose();
         }
 
         private void launchTutorPlayerButton_Click(object sender, EventArgs e)
@@ -402,6 +411,7 @@ namespace PostInstallWizard
 
             p.StartInfo.FileName = exePath;
             p.Start();
+            p.Dispose();
         }
 
         private void launchStudentButton_Click(object sender, EventArgs e)
@@ -418,6 +428,7 @@ namespace PostInstallWizard
 
             p.StartInfo.FileName = exePath;
             p.Start();
+            p.Dispose();
         }
     }
 }
