@@ -108,7 +108,7 @@ namespace PostInstallWizard
             this.contentLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
             this.contentLayoutPanel.Size = new System.Drawing.Size(584, 678);
             this.contentLayoutPanel.TabIndex = 5;
-            this.contentLayoutPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.tableLayoutPanel2_Paint);
+            this.contentLayoutPanel.Paint += new System.Windows.Forms.PaintEventHandler(this.contentLayoutPanel_Paint);
             // 
             // buttonWrapperLayoutPanel
             // 

@@ -221,7 +221,7 @@ namespace PostInstallWizard
             }
         }
 
-        private void tableLayoutPanel2_Paint(object sender, PaintEventArgs e)
+        private void contentLayoutPanel_Paint(object sender, PaintEventArgs e)
         {
 
         }
