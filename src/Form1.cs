@@ -304,8 +304,7 @@ namespace PostInstallWizard
             var exePath = this.FindExecutable(exeName);
             if (string.IsNullOrEmpty(exePath))
             {
-                var noExeMsg = "Could not find " + exeName;
-                MessageBox.Show(noExeMsg);
+                MessageBox.Show("Could not find " + exeName);
                 this.configureClassroomButton.Enabled = true;
                 return;
             }
@@ -325,8 +324,7 @@ namespace PostInstallWizard
             var exePath = this.FindExecutable(exeName);
             if (string.IsNullOrEmpty(exePath))
             {
-                var noExeMsg = "Could not find " + exeName;
-                MessageBox.Show(noExeMsg);
+                MessageBox.Show("Could not find " + exeName);
                 this.configureAudioButton.Enabled = true;
                 return;
             }
@@ -346,8 +344,7 @@ namespace PostInstallWizard
             var exePath = this.FindExecutable(exeName);
             if (string.IsNullOrEmpty(exePath))
             {
-                var noExeMsg = "Could not find " + exeName;
-                MessageBox.Show(noExeMsg);
+                MessageBox.Show("Could not find " + exeName);
                 this.configureServerButton.Enabled = true;
                 return;
             }
@@ -367,8 +364,7 @@ namespace PostInstallWizard
             var exePath = this.FindExecutable(exeName);
             if (string.IsNullOrEmpty(exePath))
             {
-                var noExeMsg = "Could not find " + exeName;
-                MessageBox.Show(noExeMsg);
+                MessageBox.Show("Could not find " + exeName);
                 this.launchLicenseManagerButton.Enabled = true;
                 return;
             }
@@ -387,8 +383,7 @@ namespace PostInstallWizard
             var exePath = this.FindExecutable(exeName);
             if (string.IsNullOrEmpty(exePath))
             {
-                var noExeMsg = "Could not find " + exeName;
-                MessageBox.Show(noExeMsg);
+                MessageBox.Show("Could not find " + exeName);
                 return;
             }
 
@@ -404,8 +399,7 @@ namespace PostInstallWizard
             var exePath = this.FindExecutable(exeName);
             if (string.IsNullOrEmpty(exePath))
             {
-                var noExeMsg = "Could not find " + exeName;
-                MessageBox.Show(noExeMsg);
+                MessageBox.Show("Could not find " + exeName);
                 return;
             }
 
@@ -421,8 +415,7 @@ namespace PostInstallWizard
             var exePath = this.FindExecutable(exeName);
             if (string.IsNullOrEmpty(exePath))
             {
-                var noExeMsg = "Could not find " + exeName;
-                MessageBox.Show(noExeMsg);
+                MessageBox.Show("Could not find " + exeName);
                 return;
             }
 
